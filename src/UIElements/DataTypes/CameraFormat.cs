@@ -1,0 +1,18 @@
+namespace WPFRecorderInteropTypes.DataTypes
+{
+    public class CameraFormat
+    {
+        public CameraFormat(int width, int height, float frameRate)
+        {
+            CameraWidth = width;
+            CameraHeight = height;
+            CameraFrameRate = frameRate;
+        }
+
+        public int CameraWidth { get; set; }
+
+        public int CameraHeight { get; set; }
+
+        public float CameraFrameRate { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace WPFRecorderInteropTypes.DataTypes
+{
+    public enum SDKType
+    {
+        RecorderSDK,
+        WebcamSDK,
+        TrecSDK
+    }
+}

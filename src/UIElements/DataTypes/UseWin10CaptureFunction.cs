@@ -1,0 +1,4 @@
+namespace WPFRecorderInteropTypes
+{
+    public delegate bool UseWin10CaptureFunction();
+}
