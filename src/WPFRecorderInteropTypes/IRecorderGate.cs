@@ -14,9 +14,9 @@ namespace WPFRecorderInteropTypes
 
         void Initialize(IntPtr hinstance);
 
-        void ShowCameraPreview(IntPtr prevewHwnd);
+        void ShowCameraPreview(IntPtr previewHwnd);
 
-        void StopCameraPreview(IntPtr prevewHwnd);
+        void StopCameraPreview(IntPtr previewHwnd);
 
         void StartRecording(bool showCountDown);
 
